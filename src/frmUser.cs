@@ -445,7 +445,7 @@ namespace WebMappingTool
             // login never succeeded.
             if (m_session_id > 0)
             {
-                DataSet logoutStatus = m_webService.WMT_Logout(m_username, m_password, m_session_id);
+                m_webService.WMT_Logout(m_username, m_password, m_session_id);
             }
         }
 

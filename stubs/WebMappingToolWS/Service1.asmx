@@ -98,6 +98,7 @@ namespace WebMappingToolWS
 
         static clsAd Ad(int creative_id)
         {
+            Load();
             return s_ads.FirstOrDefault(a => a.m_creative_id == creative_id);
         }
 

@@ -637,9 +637,8 @@ namespace WebMappingTool
             {
                 m_goBackFailed = true;
                 m_currentCreativeIndex = oldCreativeIndex;
-                // This indexes the list directly, so the saved index must still point at an entry;
-                // at the end of the list there is none.
-                rval = LockCreative(m_creativeList[m_currentCreativeIndex].m_creative_id, m_creativeList[m_currentCreativeIndex].m_redoMode);
+                // At the end of the list the saved index points at no entry, and none is locked.
+                rval = m_currentCreativeIndex < m_creativeList.Count && LockCreative(m_creativeList[m_currentCreativeIndex].m_creative_id, m_creativeList[m_currentCreativeIndex].m_redoMode);
             }
             else
             {

@@ -166,6 +166,14 @@ namespace WebMappingTool.Tests
                 Assert.True(creative.GetPreviouslyProcessedCreativeLocked());
                 Assert.True(creative.GoBackFailed);
                 Assert.Equal(105, creative.Creative_ID);
+
+                // At the end of the list, with no earlier creative to lock, none is locked
+                creative.ProcessCreative(true, 0, true, false, 1, Stub.English);
+                Assert.False(creative.GetNext());
+                Assert.True(other.CanLock(105));
+                Assert.False(creative.GetPreviouslyProcessedCreativeLocked());
+                Assert.True(creative.GoBackFailed);
+                Assert.Equal(0, creative.Creative_ID);
             }
         }
 

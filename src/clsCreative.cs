@@ -135,7 +135,7 @@ namespace WebMappingTool
                     if (m_isPreRoll)
                     {
                         return string.Format("{0}?CreativeType={1}&CreativeURL={2}", 
-                            m_jPlayerURL, m_jPlayerType, m_creative_url);
+                            m_jPlayerURL, m_jPlayerType, Uri.EscapeDataString(m_creative_url));
                     }
                     else
                     {

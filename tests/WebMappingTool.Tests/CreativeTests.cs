@@ -184,7 +184,7 @@ namespace WebMappingTool.Tests
             {
                 clsCreative creative = stub.Titling(Stub.English, Stub.LosAngeles);
                 Assert.True(creative.LockCreativeToTitle(105, true));
-                Assert.Equal(Stub.PlayerURL + "?CreativeType=video&CreativeURL=http://ads.example/creatives/105.mp4",
+                Assert.Equal(Stub.PlayerURL + "?CreativeType=video&CreativeURL=http%3A%2F%2Fads.example%2Fcreatives%2F105.mp4%3Fw%3D640%26h%3D360",
                     creative.Browser_URL);
             }
         }

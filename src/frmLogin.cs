@@ -42,6 +42,7 @@ namespace WebMappingTool
                 rbTitling.Checked = Convert.ToBoolean(parameterKey.GetValue("Titling", true));
                 rbVerify.Checked = Convert.ToBoolean(parameterKey.GetValue("Verify", false));
                 rbVerifyAI.Checked = Convert.ToBoolean(parameterKey.GetValue("VerifyAI", false));
+                parameterKey.Close();
             }
         }
 
@@ -63,6 +64,7 @@ namespace WebMappingTool
             parameterKey.SetValue("Username", m_username);
             parameterKey.SetValue("Password", m_password);
             parameterKey.SetValue("URL", m_URL);
+            parameterKey.Close();
 
             DialogResult = DialogResult.OK;
         }

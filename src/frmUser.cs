@@ -397,6 +397,7 @@ namespace WebMappingTool
                         loginSuccessful = true; // terminate loop
                     }
                 }
+                theDlg.Dispose();
             }
             catch
             {
@@ -589,6 +590,7 @@ namespace WebMappingTool
                 { // Ignore
                 }
             }
+            parameterKey?.Close();
         }
 
         /// <summary>
@@ -609,6 +611,7 @@ namespace WebMappingTool
                 parameterKey.SetValue("VerifyAI", m_verifyAIMode);
                 parameterKey.SetValue("SkipFilter", (int)m_skipFilterMode);
                 parameterKey.SetValue("Language", (int)m_languageID);
+                parameterKey.Close();
             }
             catch (Exception e)
             {

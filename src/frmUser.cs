@@ -434,7 +434,7 @@ namespace WebMappingTool
 
             m_webService.Url = m_serviceSite;
             // The long timeout leaves slow service calls an hour before they are abandoned.
-            m_webService.Timeout = 0x36ee80; // timeout in milliseconds (3600000 = 60 minutes)
+            m_webService.Timeout = 3600000; // timeout in milliseconds (60 minutes)
         }
 
         /// <summary>
@@ -610,7 +610,7 @@ namespace WebMappingTool
                 parameterKey.SetValue("Verify", m_verifyMode);
                 parameterKey.SetValue("VerifyAI", m_verifyAIMode);
                 parameterKey.SetValue("SkipFilter", (int)m_skipFilterMode);
-                parameterKey.SetValue("Language", (int)m_languageID);
+                parameterKey.SetValue("Language", m_languageID);
                 parameterKey.Close();
             }
             catch (Exception e)

@@ -446,7 +446,7 @@ namespace WebMappingTool
             // The list, index and first-lock tracking are reset together, so a new list always
             // starts with nothing locked.
             m_anyLocked = false;
-            bool junked = (m_segmentType == eSegmentType.Junked) ? true : false;
+            bool junked = m_segmentType == eSegmentType.Junked;
 
             // The verify list depends on the junked segment, the AI mode and the source filters;
             // the titling list uses the skip filter and market instead.
@@ -481,7 +481,7 @@ namespace WebMappingTool
             m_anyLocked = false;
 
             System.Data.DataSet ds = m_webService.WMT_GetListToTitle5(m_username, m_password, 
-                ((int)m_skipFilterMode), m_language, m_marketID, m_sourceMM, m_source3rdParty);
+                (int)m_skipFilterMode, m_language, m_marketID, m_sourceMM, m_source3rdParty);
             if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
             {
                 foreach (System.Data.DataRow dr in ds.Tables[0].Rows)
@@ -561,7 +561,7 @@ namespace WebMappingTool
         {
             bool rval = false;
 
-            bool junked = (m_segmentType == eSegmentType.Junked) ? true : false;
+            bool junked = m_segmentType == eSegmentType.Junked;
 
             System.Data.DataSet ds = m_webService.WMT_LockCreativeToVerify3(m_username, m_password, 
                 m_session_id, creative_id, m_user_id, redoMode, junked);
